@@ -1,0 +1,7 @@
+using System.CodeDom.Compiler;
+
+namespace LorlaRo.SELNERIORegistration
+{
+    [GeneratedCode("System.Web.Services", "4.8.4084.0")]
+    public delegate void TransferMachineCompletedEventHandler(object sender, TransferMachineCompletedEventArgs e);
+}
