@@ -140,6 +140,7 @@ namespace LorlaRo
 
         void readConfig_OnDataRead(string filename)
         {
+            loadConfigControl_OnLoadFile(filename);
         }
         
         private void taskPanelItemViewLog_Click(object sender, EventArgs e)
