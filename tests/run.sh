@@ -8,6 +8,12 @@ gcc -shared -fPIC -o "$root/stubs/revobolt/ptyshim.so" "$root/stubs/revobolt/pty
 dotnet build "$root/tests/LorlaRo.Tests" -nologo -v quiet
 bin="$root/tests/LorlaRo.Tests/bin/Debug/net48"
 home="$(mktemp -d)"
-trap 'rm -rf "$home"' EXIT
+out="$home.log"
+trap 'rm -rf "$home" "$out"' EXIT
+status=0
 HOME="$home" MONO_IOMAP=all LD_PRELOAD="$root/stubs/revobolt/ptyshim.so" \
-  xvfb-run -a -s "-screen 0 1400x900x24" mono "$bin/xunit.console.exe" "$bin/LorlaRo.Tests.dll" -noappdomain "$@"
+  xvfb-run -a -s "-screen 0 1400x900x24" mono "$bin/xunit.console.exe" "$bin/LorlaRo.Tests.dll" -noappdomain "$@" \
+  | tee "$out" || status=$?
+# xunit's summary as the plain closing line: "Total: T, Errors: E, Failed: F, Skipped: S".
+awk '/Total:/ { gsub(",", ""); print "tests: " $3 - $5 - $7 - $9 " passed, " $5 + $7 " failed, " $9 " skipped" }' "$out"
+exit $status

@@ -14,7 +14,7 @@ NAMESPACE = 'http://registration.example/'
 ENVELOPE = ('<?xml version="1.0" encoding="utf-8"?>'
             '<soap:Envelope xmlns:soap="http://schemas.xmlsoap.org/soap/envelope/">'
             '<soap:Body>{}</soap:Body></soap:Envelope>')
-FAULT = '<soap:Fault><faultcode>soap:{}</faultcode><faultstring>{}</faultstring></soap:Fault>'
+FAULT = '<soap:Fault><faultcode>soap:{}</faultcode><faultstring>{}</faultstring><detail /></soap:Fault>'
 
 
 class Handler(BaseHTTPRequestHandler):

@@ -30,7 +30,7 @@ namespace LorlaRo.Tests
         /// <summary>
         /// The checkout, found upwards from the test's output folder.
         /// </summary>
-        private static string Root
+        internal static string Root
         {
             get
             {
