@@ -22,6 +22,7 @@ namespace LorlaRo
 
         private void InitializeComponent()
         {
+            PureComponents.EntrySet.Controls.HeaderStyle headerStyle1 = new PureComponents.EntrySet.Controls.HeaderStyle();
             this.header1 = new PureComponents.EntrySet.Controls.Header();
             this.lblLockModel = new PureComponents.EntrySet.Controls.Label();
             this.cboLockModel = new PureComponents.EntrySet.Controls.ComboBox();
@@ -38,6 +39,8 @@ namespace LorlaRo
             this.header1.Dock = System.Windows.Forms.DockStyle.Top;
             this.header1.Name = "header1";
             this.header1.Size = new System.Drawing.Size(400, 50);
+            headerStyle1.Font = new System.Drawing.Font("Verdana", 12.75F, System.Drawing.FontStyle.Bold);
+            this.header1.Style = headerStyle1;
             this.header1.TabIndex = 0;
             this.header1.Text = "New lock configuration";
             // 

@@ -201,7 +201,7 @@ namespace LorlaRo.UserControls
                 btn.OnInfo += new InfoDelegate(btn_OnInfo);
                 btn.OnProgress += new ProgressDelegate(btn_OnProgress);
 
-                List<byte[]> bytesList = btn.Read(btn.MakeAddressFromFriendly(cboDevices.Text), 16);
+                List<byte[]> bytesList = btn.Read(btn.Devices[cboDevices.SelectedIndex], 16);
                 byte[] logBytes = btn.ConvertToByteArray(bytesList);
 
                 if (logBytes != null)
@@ -263,7 +263,7 @@ namespace LorlaRo.UserControls
                 btn.OnInfo += new InfoDelegate(btn_OnInfo);
                 btn.OnProgress += new ProgressDelegate(btn_OnProgress);
 
-                List<byte[]> bytesList = btn.Read(btn.MakeAddressFromFriendly(cboDevices.Text), 16);
+                List<byte[]> bytesList = btn.Read(btn.Devices[cboDevices.SelectedIndex], 16);
                 byte[] logBytes = btn.ConvertToByteArray(bytesList);
 
                 if (logBytes != null)
@@ -320,7 +320,7 @@ namespace LorlaRo.UserControls
 
                 btn.OnInfo += new InfoDelegate(btn_OnInfo);
                 btn.OnProgress += new ProgressDelegate(btn_OnProgress);
-                btn.Write(btn.MakeAddressFromFriendly(cboDevices.Text), setup.GetByteStream());
+                btn.Write(btn.Devices[cboDevices.SelectedIndex], setup.GetByteStream());
 
                 Helpers.ShowInfo(Language.Translate("T069"));
 

@@ -20,6 +20,7 @@ namespace LorlaRo.UserControls
 
         private void InitializeComponent()
         {
+            PureComponents.EntrySet.Controls.HeaderStyle headerStyle1 = new PureComponents.EntrySet.Controls.HeaderStyle();
             this.header1 = new PureComponents.EntrySet.Controls.Header();
             this.lblLanguage = new PureComponents.EntrySet.Controls.Label();
             this.lstLanguages = new System.Windows.Forms.ListBox();
@@ -31,6 +32,8 @@ namespace LorlaRo.UserControls
             this.header1.Dock = System.Windows.Forms.DockStyle.Top;
             this.header1.Name = "header1";
             this.header1.Size = new System.Drawing.Size(534, 62);
+            headerStyle1.Font = new System.Drawing.Font("Verdana", 12.75F, System.Drawing.FontStyle.Bold);
+            this.header1.Style = headerStyle1;
             this.header1.TabIndex = 0;
             this.header1.Text = "Language";
             // 

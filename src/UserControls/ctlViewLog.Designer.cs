@@ -33,6 +33,7 @@ namespace LorlaRo.UserControls
 
         private void InitializeComponent()
         {
+            PureComponents.EntrySet.Controls.HeaderStyle headerStyle1 = new PureComponents.EntrySet.Controls.HeaderStyle();
             this.header1 = new PureComponents.EntrySet.Controls.Header();
             this.lblFileName = new PureComponents.EntrySet.Controls.Label();
             this.lstLog = new System.Windows.Forms.ListView();
@@ -58,6 +59,8 @@ namespace LorlaRo.UserControls
             this.header1.Dock = System.Windows.Forms.DockStyle.Top;
             this.header1.Name = "header1";
             this.header1.Size = new System.Drawing.Size(914, 62);
+            headerStyle1.Font = new System.Drawing.Font("Verdana", 12.75F, System.Drawing.FontStyle.Bold);
+            this.header1.Style = headerStyle1;
             this.header1.TabIndex = 0;
             this.header1.Text = "View Audit Log";
             // 

@@ -42,7 +42,7 @@ namespace LorlaRo.Tests
         public void ReadLockListsTheAuditKeysAndSavesAndShowsTheLog()
         {
             string data = Ui.ResetData();
-            StandIn.Net(StandIn.UserKey, new byte[0], StandIn.Key, AuditKey(), StandIn.AdapterChip, new byte[0]);
+            StandIn.Net(StandIn.Key, AuditKey(), StandIn.AdapterChip, new byte[0]);
             using (frmMain main = Ui.ShowMain())
             {
                 Control comms = Ui.Click(main, "taskPanelItemReadLock");
