@@ -109,8 +109,9 @@ namespace LorlaRo.Tests
         [Fact]
         public void FromFileRefusesANameWithoutRevoBoltAndAMalformedFile()
         {
-            string folder = Path.Combine(Ui.ResetData(), "Log");
-            string good = ScreenTests.RevoBoltLog(Ui.ResetData());
+            string data = Ui.ResetData();
+            string folder = Path.Combine(data, "Log");
+            string good = ScreenTests.RevoBoltLog(data);
             string renamed = Path.Combine(folder, "Shop.log");
             File.Copy(good, renamed);
             string shortFile = Path.Combine(folder, "Short RevoBolt.log");
