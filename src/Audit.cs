@@ -265,34 +265,34 @@ namespace LorlaRo
 		public List<string> GetSoftwareOptions()
 		{
 			List<string> lst = new List<string>();
+			// The ladder below works on a copy, so SoftwareOptions keeps the value read.
+			byte softwareOptions = SoftwareOptions;
 
 			// The exact matches against 1 and 0x11 are checked before the subtractions below
 			// change the value.
-			if (SoftwareOptions == 1)
+			if (softwareOptions == 1)
 				lst.Add(Language.Translate("T013"));
-			if (SoftwareOptions == 0x11)
+			if (softwareOptions == 0x11)
 				lst.Add(Language.Translate("T014"));
 
 			// This works as a descending threshold ladder. For example, 0x71 adds T015 and drops
 			// to 0x31, then adds T016 and drops to 0x11, and T017 is skipped.
-			if (SoftwareOptions > 0x11)
+			if (softwareOptions > 0x11)
 			{
-				if (SoftwareOptions >= 0x51)
+				if (softwareOptions >= 0x51)
 				{
 					lst.Add(Language.Translate("T015"));
-					// This writes back into SoftwareOptions, so a second call on the same instance
-					// sees the reduced value and can return a different list.
-					SoftwareOptions -= 64;
+					softwareOptions -= 64;
 				}
-				if (SoftwareOptions >= 0x31)
+				if (softwareOptions >= 0x31)
 				{
 					lst.Add(Language.Translate("T016"));
-					SoftwareOptions -= 32;
+					softwareOptions -= 32;
 				}
-				if (SoftwareOptions >= 0x21)
+				if (softwareOptions >= 0x21)
 				{
 					lst.Add(Language.Translate("T017"));
-					SoftwareOptions -= 16;
+					softwareOptions -= 16;
 				}
 			}
 

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Windows.Forms;
@@ -203,7 +205,7 @@ namespace LorlaRo
             s = System.Text.RegularExpressions.Regex.Replace(s.ToUpper(), "[^0-9A-F]", "");
 
             data = new byte[s.Length / 2];
-            for (int i = 0; i < s.Length; i += 2)
+            for (int i = 0; i + 1 < s.Length; i += 2)
                 data[i / 2] = Byte.Parse(s.Substring(i, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
             
             return data;
@@ -354,6 +356,7 @@ namespace LorlaRo
 
             DialogResult dialogResult = form.ShowDialog();
             value = textBox.Text;
+            form.Dispose();
             return dialogResult;
         }
 
@@ -364,11 +367,12 @@ namespace LorlaRo
         /// <param name="o"></param>
         public static void Serialize(string fn, object o)
         {
-            Stream stream = File.Open(fn, FileMode.Create);
-            BinaryFormatter bformatter = new BinaryFormatter();
-            
-            bformatter.Serialize(stream, o);
-            stream.Close();
+            using (Stream stream = File.Open(fn, FileMode.Create))
+            {
+                BinaryFormatter bformatter = new BinaryFormatter();
+
+                bformatter.Serialize(stream, o);
+            }
         }
 
         /// <summary>
@@ -378,13 +382,39 @@ namespace LorlaRo
         /// <returns></returns>
         public static object Deserialize(string fn)
         {
-            Stream stream = File.Open(fn, FileMode.Open);
-            BinaryFormatter bformatter = new BinaryFormatter();
-            
-            object ret = bformatter.Deserialize(stream);
-            stream.Close();
+            using (Stream stream = File.Open(fn, FileMode.Open))
+            {
+                BinaryFormatter bformatter = new BinaryFormatter();
+                // Only the program's own types, primitives, strings and collections of them are
+                // created from the file.
+                bformatter.Binder = new DataBinder();
 
-            return ret;
+                return bformatter.Deserialize(stream);
+            }
+        }
+
+        /// <summary>
+        /// Lässt beim Deserialisieren nur die Typen der Datenablage zu
+        /// </summary>
+        private class DataBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null || !IsAllowed(type))
+                    throw new SerializationException("Type not allowed: " + typeName);
+                return type;
+            }
+
+            private static bool IsAllowed(Type type)
+            {
+                if (type.IsArray)
+                    return IsAllowed(type.GetElementType());
+                bool collection = type.Namespace == "System.Collections" || type.Namespace == "System.Collections.Generic";
+                return (collection || type.Assembly == typeof(Helpers).Assembly || type.IsPrimitive
+                    || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime))
+                    && type.GetGenericArguments().All(IsAllowed);
+            }
         }
     }
 }

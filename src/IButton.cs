@@ -39,6 +39,7 @@ namespace LorlaRo
             }
             catch(Exception e)
             {
+                if (_portAdapter != null) _portAdapter.Dispose();
                 throw new Exception(Language.Translate("T001"), e);
             }
         }
@@ -149,30 +150,40 @@ namespace LorlaRo
         {
             if (_portAdapter != null)
             {
+                _lst.Clear();
+                _lstFriendlyAddress.Clear();
+                _lstButtonTypes.Clear();
+
                 _portAdapter.BeginExclusive(true);
-                _portAdapter.Reset();
-                _portAdapter.SetSearchAllDevices();
-                _portAdapter.TargetAllFamilies();
-                _portAdapter.Speed = OWSpeed.SPEED_REGULAR;
-
-                byte[] addr = new byte[8];
-
-                if (_portAdapter.GetFirstDevice(addr, 0))
+                try
                 {
-                    do
+                    _portAdapter.Reset();
+                    _portAdapter.SetSearchAllDevices();
+                    _portAdapter.TargetAllFamilies();
+                    _portAdapter.Speed = OWSpeed.SPEED_REGULAR;
+
+                    byte[] addr = new byte[8];
+
+                    if (_portAdapter.GetFirstDevice(addr, 0))
                     {
-                        OneWireContainer ibutton = _portAdapter.GetDeviceContainer(addr);
+                        do
+                        {
+                            OneWireContainer ibutton = _portAdapter.GetDeviceContainer(addr);
 
-                        string[] types = ibutton.ToString().Split(new Char[] { ' ' });
-                        _lstButtonTypes.Add(MakeButtonType(types[1]));
-                        _lst.Add(addr);
+                            string[] types = ibutton.ToString().Split(new Char[] { ' ' });
+                            _lstButtonTypes.Add(MakeButtonType(types[1]));
+                            _lst.Add(addr);
 
-                        _lstFriendlyAddress.Add(MakeFriendly(addr));
-                        addr = new byte[8];
+                            _lstFriendlyAddress.Add(MakeFriendly(addr));
+                            addr = new byte[8];
+                        }
+                        while (_portAdapter.GetNextDevice(addr, 0));
                     }
-                    while (_portAdapter.GetNextDevice(addr, 0));
                 }
-                _portAdapter.EndExclusive();
+                finally
+                {
+                    _portAdapter.EndExclusive();
+                }
             }
         }
 
@@ -252,7 +263,7 @@ namespace LorlaRo
                             {
                                 MemoryBankNV bankNV = (MemoryBankNV)bank;
 
-                                int pageCount = numberOfPages == 0 ? bankNV.numberPages : numberOfPages;
+                                int pageCount = numberOfPages == 0 ? bankNV.numberPages : Math.Min(numberOfPages, bankNV.numberPages);
 
                                 // Zu lesende Pages
                                 for (int p = 0; p < pageCount; p++)
@@ -351,7 +362,7 @@ namespace LorlaRo
                             if (bank is MemoryBankNV)
                             {
                                 MemoryBankNV bankNV = (MemoryBankNV)bank;
-                                bankNV.Write(bankNV.startPhysicalAddress, buffer, 0, buffer.Length);
+                                bankNV.Write(0, buffer, 0, buffer.Length);
                             }
                         }
                     }

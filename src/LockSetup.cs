@@ -109,6 +109,7 @@ namespace LorlaRo
                     {
                         var parts = text.Split('|');
                         var lockDictionary = GetSupportedLocks();
+                        _selectedLock = string.Empty;
                         foreach (var line in lockDictionary)
                             if (line.Key == parts[0])
                             {
@@ -359,7 +360,7 @@ namespace LorlaRo
             byte first = 0;
             if (SchootSchakelaar) first++;
             if (SilentAlarm) first += 2;
-            if (AuditBox) first += 6;
+            if (AuditBox) first += 4;
             if (AuditBoxErrorSignal) first += 8;
 
             byte second = 0;
@@ -402,9 +403,9 @@ namespace LorlaRo
                     AuditBoxErrorSignal = true;
                 }
 
-                if (first >= 6)
+                if (first >= 4)
                 {
-                    first -= 6;
+                    first -= 4;
                     AuditBox = true;
                 }
 

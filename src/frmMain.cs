@@ -84,6 +84,7 @@ namespace LorlaRo
             frmAddConfig frm = new frmAddConfig();
             frm.OnConfigAdded += new AddConfigDelegate(frm_OnConfigAdded);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -98,6 +99,7 @@ namespace LorlaRo
         {
             frmAbout frm = new frmAbout();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void taskPanelItemReadLock_Click(object sender, EventArgs e)

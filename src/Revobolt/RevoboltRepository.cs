@@ -65,8 +65,8 @@ namespace LorlaRo.Revobolt
 
                 _port.Write(command, 0, command.Length); // Send command
 
-                // The fixed 1 s pause plus 100 ms after the length byte lets the whole reply
-                // arrive before the single Read below.
+                // The fixed 1 s pause plus 100 ms after the length byte gives the reply time to
+                // arrive before it is read below.
                 Thread.Sleep(1000); // waiting for response 
                 while (RespLen == -1)
                 {
@@ -79,8 +79,11 @@ namespace LorlaRo.Revobolt
                 // length checks include it.
                 result.Add((byte)RespLen);
                 byte[] buffer = new byte[RespLen];
-                // One Read may return fewer than RespLen bytes; any unread slots stay 0.
-                _port.Read(buffer, 0, RespLen); // read the rest of the buffer
+                // One Read may return fewer than RespLen bytes, so it is repeated until all have
+                // arrived or the read timeout ends it.
+                int count = 0;
+                while (count < RespLen)
+                    count += _port.Read(buffer, count, RespLen - count); // read the rest of the buffer
                 result.AddRange(buffer);
 
                 return result.ToArray();

@@ -415,8 +415,10 @@ namespace LorlaRo.UserControls
           LockSetup ls = new LockSetup(FileName);
           ibrw = new IButton();
 
-          if (ibrw.Devices.Count > 1) {
-            ibrw.Write(ibrw.Devices[0], ls.GetByteStream());
+          // The key is the audit device on the net, wherever the search lists it.
+          int key = ibrw.ButtonTypes.IndexOf(IButtonType.AuditEvents);
+          if (key >= 0) {
+            ibrw.Write(ibrw.Devices[key], ls.GetByteStream());
             Cursor.Current = Cursors.Default;
             Helpers.ShowInfo(Language.Translate("T069"));
           } else {

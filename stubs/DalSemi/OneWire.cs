@@ -149,12 +149,16 @@ namespace DalSemi.OneWire.Container
             if (count > 0) Array.Copy(memory, start, readBuf, offset, count);
         }
 
+        /// <summary>
+        /// The start address counts from the bank's start.
+        /// </summary>
         public void Write(int startAddr, byte[] writeBuf, int offset, int len)
         {
             if (startAddr + len > numberPages * pageLength) throw new IOException("Write past the end of the memory");
             byte[] memory = File.ReadAllBytes(_path);
-            if (memory.Length < startAddr + len) Array.Resize(ref memory, startAddr + len);
-            Array.Copy(writeBuf, offset, memory, startAddr, len);
+            int start = startPhysicalAddress + startAddr;
+            if (memory.Length < start + len) Array.Resize(ref memory, start + len);
+            Array.Copy(writeBuf, offset, memory, start, len);
             File.WriteAllBytes(_path, memory);
         }
     }

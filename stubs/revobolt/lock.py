@@ -14,6 +14,7 @@ import os
 import pty
 import signal
 import sys
+import time
 import tty
 
 PAGE_SIZE = 40
@@ -69,7 +70,12 @@ def main():
             command = read_exact(master, read_exact(master, 1)[0])
             reply = answer(state, command)
             if reply:
-                os.write(master, reply)
+                # A slow lock (state 'pause', in seconds) sends the second half of each reply
+                # after that pause.
+                half = len(reply) // 2
+                os.write(master, reply[:half])
+                time.sleep(state.get('pause', 0))
+                os.write(master, reply[half:])
     finally:
         os.remove(link)
 

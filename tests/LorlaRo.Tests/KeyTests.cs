@@ -42,7 +42,8 @@ namespace LorlaRo.Tests
         public void ReadLockListsTheAuditKeysAndSavesAndShowsTheLog()
         {
             string data = Ui.ResetData();
-            StandIn.Net(StandIn.Key, AuditKey(), StandIn.AdapterChip, new byte[0]);
+            // A user key listed before the audit key is left out of the list and not read.
+            StandIn.Net(StandIn.UserKey, new byte[0], StandIn.Key, AuditKey(), StandIn.AdapterChip, new byte[0]);
             using (frmMain main = Ui.ShowMain())
             {
                 Control comms = Ui.Click(main, "taskPanelItemReadLock");
@@ -82,7 +83,7 @@ namespace LorlaRo.Tests
         public void ReadKeySavesTheConfigurationAndOpensItInTheEditor()
         {
             string data = Ui.ResetData();
-            StandIn.Net(StandIn.Key, ConfigStream, StandIn.AdapterChip, new byte[0]);
+            StandIn.Net(StandIn.UserKey, new byte[0], StandIn.Key, ConfigStream, StandIn.AdapterChip, new byte[0]);
             using (frmMain main = Ui.ShowMain())
             {
                 Control comms = Ui.Click(main, "taskPanelItemReadConfig");
@@ -108,7 +109,7 @@ namespace LorlaRo.Tests
             string data = Ui.ResetData();
             string file = Path.Combine(data, "Cfg", "Shop.mlsc");
             LockSetup.InitializeFromBytes(ConfigStream).SaveFile(file);
-            string net = StandIn.Net(StandIn.Key, new byte[0], StandIn.AdapterChip, new byte[0]);
+            string net = StandIn.Net(StandIn.UserKey, new byte[0], StandIn.Key, new byte[0], StandIn.AdapterChip, new byte[0]);
             using (frmMain main = Ui.ShowMain())
             {
                 Control editor = Ui.OpenConfiguration(main, "Shop");

@@ -64,6 +64,25 @@ namespace LorlaRo.Tests
         }
 
         [Fact]
+        public void ASlowLocksRepliesAreReadWhole()
+        {
+            string data = Ui.ResetData();
+            string state = File.ReadAllText(Path.Combine(StandIn.Root, "stubs/revobolt/lock.json")).Replace("{", "{ \"pause\": 1.5,");
+            string port;
+            using (StandIn.Lock(state, out port))
+            using (frmMain main = Ui.ShowMain())
+            {
+                Assert.Equal(new[] { "Information: The audit log has been read and saved." }, ReadFromLock(main, port));
+                RevoboltRepository saved = new RevoboltRepository();
+                saved.FromFile(Directory.GetFiles(Path.Combine(data, "Log"), "*RevoBolt*").Single());
+                Assert.Equal(19, saved.Events[44].Raw);
+                Assert.Equal("12 34 AB 05", saved.LockInfo.SerialNumber);
+                Assert.Equal("2.1.7", saved.LockInfo.FirmwareVersion);
+                Assert.Equal(38, saved.Parameters.BatteryLevelIn100mV);
+            }
+        }
+
+        [Fact]
         public void ALockThatDoesNotAnswerShowsTheError()
         {
             Ui.ResetData();

@@ -11,6 +11,7 @@ namespace LorlaRo.Tests
     internal sealed class StandIn : IDisposable
     {
         public const string Key = "0C00000012345678";
+        public const string UserKey = "0100000000001234";
         public const string AdapterChip = "8100000000ABCDEF";
 
         private readonly Process _process;
