@@ -15,7 +15,7 @@ namespace LorlaRo.UserControls
     public event LoadTempConfigFileDelegate OnProgram;
 
     private Dictionary<string, byte[]> _supportedLocks = null;
-    private LockSetup _cls = new LockSetup();
+    private LockSetup _lockSetup = new LockSetup();
     /// <summary>
     /// True during the load sequence. DoVdSCheck and the length-check handler return early, so
     /// loading neither prompts nor changes the code length.
@@ -94,12 +94,12 @@ namespace LorlaRo.UserControls
     private void LoadConfiguration()
     {
       try {
-        _supportedLocks = _cls.GetSupportedLocks();
+        _supportedLocks = _lockSetup.GetSupportedLocks();
 
         foreach (KeyValuePair<string, byte[]> item in _supportedLocks)
           cboLockModel.Items.Add(item.Key);
-        _cls.ReadFile(FileName);
-        string lockmodel = _cls.GetLockModel();
+        _lockSetup.ReadFile(FileName);
+        string lockmodel = _lockSetup.GetLockModel();
         // When the saved model is not listed, the loop ends without selecting anything. An empty
         // model selects the first entry.
         if (!String.IsNullOrEmpty(lockmodel)) {
@@ -115,18 +115,18 @@ namespace LorlaRo.UserControls
           cboLockModel.SelectedIndex = 0;
         }
         // Zero keeps the 6-digit default, and any other nonzero length maps to 7.
-        if (_cls.CodeLength > 0)
-          cboCodeLength.SelectedIndex = _cls.CodeLength == 6 ? 0 : 1;
-        chkActivateDefaultCode.Checked = _cls.ActivateInstalledWithDefaultCode;
-        chkDualMode.Checked = _cls.ActivateInstalledWithDualMode;
-        chkSilentMode.Checked = _cls.SilentAlarm;
-        chkCodeLengthCheck.Checked = _cls.CodeLengthCheckActivated;
+        if (_lockSetup.CodeLength > 0)
+          cboCodeLength.SelectedIndex = _lockSetup.CodeLength == 6 ? 0 : 1;
+        chkActivateDefaultCode.Checked = _lockSetup.ActivateInstalledWithDefaultCode;
+        chkDualMode.Checked = _lockSetup.ActivateInstalledWithDualMode;
+        chkSilentMode.Checked = _lockSetup.SilentAlarm;
+        chkCodeLengthCheck.Checked = _lockSetup.CodeLengthCheckActivated;
         // Setting hotel mode runs its handler first, so the installed values from the file are
         // applied after it.
-        chkHotelMode.Checked = _cls.MotorDriveHotelMode;
-        chkSoftwareOptionsKeyToClose.Checked = _cls.MotorDriveKeyToClose;
-        chkSoftwareOptionsForceToClose.Checked = _cls.MotorDriveForceToClose;
-        chkSoftwareOptionsSwitchActivated.Checked = _cls.MotorDriveSwitchActivated;
+        chkHotelMode.Checked = _lockSetup.MotorDriveHotelMode;
+        chkSoftwareOptionsKeyToClose.Checked = _lockSetup.MotorDriveKeyToClose;
+        chkSoftwareOptionsForceToClose.Checked = _lockSetup.MotorDriveForceToClose;
+        chkSoftwareOptionsSwitchActivated.Checked = _lockSetup.MotorDriveSwitchActivated;
         // Set directly, because the switch handler only runs when Checked actually changes. Force
         // to close is only allowed while the switch option is on.
         chkSoftwareOptionsForceToClose.Enabled = chkSoftwareOptionsSwitchActivated.Checked;
@@ -135,26 +135,26 @@ namespace LorlaRo.UserControls
         // Installed flags are set before the dual-mode flags. Each change runs
         // chkUsers_CheckedChanged, which can rewrite the chkDM boxes, so the file's dual-mode
         // values must come last to win.
-        chkI1.Checked = _cls.InstalledUsers[0];
-        chkI2.Checked = _cls.InstalledUsers[1];
-        chkI3.Checked = _cls.InstalledUsers[2];
-        chkI4.Checked = _cls.InstalledUsers[3];
-        chkI5.Checked = _cls.InstalledUsers[4];
-        chkI6.Checked = _cls.InstalledUsers[5];
-        chkI7.Checked = _cls.InstalledUsers[6];
-        chkI8.Checked = _cls.InstalledUsers[7];
-        chkI9.Checked = _cls.InstalledUsers[8];
+        chkI1.Checked = _lockSetup.InstalledUsers[0];
+        chkI2.Checked = _lockSetup.InstalledUsers[1];
+        chkI3.Checked = _lockSetup.InstalledUsers[2];
+        chkI4.Checked = _lockSetup.InstalledUsers[3];
+        chkI5.Checked = _lockSetup.InstalledUsers[4];
+        chkI6.Checked = _lockSetup.InstalledUsers[5];
+        chkI7.Checked = _lockSetup.InstalledUsers[6];
+        chkI8.Checked = _lockSetup.InstalledUsers[7];
+        chkI9.Checked = _lockSetup.InstalledUsers[8];
 
-        chkDM1.Checked = _cls.DualModeUsers[0];
-        chkDM2.Checked = _cls.DualModeUsers[1];
-        chkDM3.Checked = _cls.DualModeUsers[2];
-        chkDM4.Checked = _cls.DualModeUsers[3];
-        chkDM5.Checked = _cls.DualModeUsers[4];
-        chkDM6.Checked = _cls.DualModeUsers[5];
-        chkDM7.Checked = _cls.DualModeUsers[6];
-        chkDM8.Checked = _cls.DualModeUsers[7];
-        chkDM9.Checked = _cls.DualModeUser9;
-        chkDMManager.Checked = _cls.ManagerDualMode;
+        chkDM1.Checked = _lockSetup.DualModeUsers[0];
+        chkDM2.Checked = _lockSetup.DualModeUsers[1];
+        chkDM3.Checked = _lockSetup.DualModeUsers[2];
+        chkDM4.Checked = _lockSetup.DualModeUsers[3];
+        chkDM5.Checked = _lockSetup.DualModeUsers[4];
+        chkDM6.Checked = _lockSetup.DualModeUsers[5];
+        chkDM7.Checked = _lockSetup.DualModeUsers[6];
+        chkDM8.Checked = _lockSetup.DualModeUsers[7];
+        chkDM9.Checked = _lockSetup.DualModeUser9;
+        chkDMManager.Checked = _lockSetup.ManagerDualMode;
 
         // Runs again so the tab and column visibility match the shown model even when no change
         // event was raised, for example when the saved model is not in the list.
@@ -224,44 +224,44 @@ namespace LorlaRo.UserControls
 
     /// <summary>
     /// Returns 1 when saved, 0 on any exception, and 2 when ManagerOnlyInDualMode rejects the
-    /// settings before _cls is touched. An exception partway through leaves _cls partly updated.
+    /// settings before _lockSetup is touched. An exception partway through leaves _lockSetup partly updated.
     /// </summary>
     private int SaveData() {
       try {
         if (ManagerOnlyInDualMode()) return 2;
-        _cls.CodeLength = cboCodeLength.SelectedIndex == 0 ? Convert.ToByte(6) : Convert.ToByte(7);
-        _cls.ActivateInstalledWithDefaultCode = chkActivateDefaultCode.Checked;
-        _cls.ActivateInstalledWithDualMode = chkDualMode.Checked;
+        _lockSetup.CodeLength = cboCodeLength.SelectedIndex == 0 ? Convert.ToByte(6) : Convert.ToByte(7);
+        _lockSetup.ActivateInstalledWithDefaultCode = chkActivateDefaultCode.Checked;
+        _lockSetup.ActivateInstalledWithDualMode = chkDualMode.Checked;
         // These three are always written false; this screen has no control for them.
-        _cls.AuditBox = false;
-        _cls.AuditBoxErrorSignal = false;
-        _cls.SilentAlarm = chkSilentMode.Checked;
-        _cls.SchootSchakelaar = false;
-        _cls.CodeLengthCheckActivated = chkCodeLengthCheck.Checked;
-        _cls.MotorDriveHotelMode = chkHotelMode.Checked;
-        _cls.MotorDriveKeyToClose = chkSoftwareOptionsKeyToClose.Checked;
-        _cls.MotorDriveForceToClose = chkSoftwareOptionsForceToClose.Checked;
-        _cls.MotorDriveSwitchActivated = chkSoftwareOptionsSwitchActivated.Checked;
-        _cls.DualModeUsers[0] = chkDM1.Checked;
-        _cls.DualModeUsers[1] = chkDM2.Checked;
-        _cls.DualModeUsers[2] = chkDM3.Checked;
-        _cls.DualModeUsers[3] = chkDM4.Checked;
-        _cls.DualModeUsers[4] = chkDM5.Checked;
-        _cls.DualModeUsers[5] = chkDM6.Checked;
-        _cls.DualModeUsers[6] = chkDM7.Checked;
-        _cls.DualModeUsers[7] = chkDM8.Checked;
-        _cls.InstalledUsers[0] = chkI1.Checked;
-        _cls.InstalledUsers[1] = chkI2.Checked;
-        _cls.InstalledUsers[2] = chkI3.Checked;
-        _cls.InstalledUsers[3] = chkI4.Checked;
-        _cls.InstalledUsers[4] = chkI5.Checked;
-        _cls.InstalledUsers[5] = chkI6.Checked;
-        _cls.InstalledUsers[6] = chkI7.Checked;
-        _cls.InstalledUsers[7] = chkI8.Checked;
-        _cls.InstalledUsers[8] = chkI9.Checked;
-        _cls.DualModeUser9 = chkDM9.Checked;
-        _cls.ManagerDualMode = chkDMManager.Checked;
-        _cls.SaveFile(FileName);
+        _lockSetup.AuditBox = false;
+        _lockSetup.AuditBoxErrorSignal = false;
+        _lockSetup.SilentAlarm = chkSilentMode.Checked;
+        _lockSetup.SchootSchakelaar = false;
+        _lockSetup.CodeLengthCheckActivated = chkCodeLengthCheck.Checked;
+        _lockSetup.MotorDriveHotelMode = chkHotelMode.Checked;
+        _lockSetup.MotorDriveKeyToClose = chkSoftwareOptionsKeyToClose.Checked;
+        _lockSetup.MotorDriveForceToClose = chkSoftwareOptionsForceToClose.Checked;
+        _lockSetup.MotorDriveSwitchActivated = chkSoftwareOptionsSwitchActivated.Checked;
+        _lockSetup.DualModeUsers[0] = chkDM1.Checked;
+        _lockSetup.DualModeUsers[1] = chkDM2.Checked;
+        _lockSetup.DualModeUsers[2] = chkDM3.Checked;
+        _lockSetup.DualModeUsers[3] = chkDM4.Checked;
+        _lockSetup.DualModeUsers[4] = chkDM5.Checked;
+        _lockSetup.DualModeUsers[5] = chkDM6.Checked;
+        _lockSetup.DualModeUsers[6] = chkDM7.Checked;
+        _lockSetup.DualModeUsers[7] = chkDM8.Checked;
+        _lockSetup.InstalledUsers[0] = chkI1.Checked;
+        _lockSetup.InstalledUsers[1] = chkI2.Checked;
+        _lockSetup.InstalledUsers[2] = chkI3.Checked;
+        _lockSetup.InstalledUsers[3] = chkI4.Checked;
+        _lockSetup.InstalledUsers[4] = chkI5.Checked;
+        _lockSetup.InstalledUsers[5] = chkI6.Checked;
+        _lockSetup.InstalledUsers[6] = chkI7.Checked;
+        _lockSetup.InstalledUsers[7] = chkI8.Checked;
+        _lockSetup.InstalledUsers[8] = chkI9.Checked;
+        _lockSetup.DualModeUser9 = chkDM9.Checked;
+        _lockSetup.ManagerDualMode = chkDMManager.Checked;
+        _lockSetup.SaveFile(FileName);
 
         FileInfo fi = new FileInfo(FileName);
         lblCfg.Text = Language.Translate("T081", fi.Name.Replace(".mlsc", "").Trim());
