@@ -139,8 +139,7 @@ namespace LorlaRo
 			// User 0 is always listed as installed and active and is not read from the masks.
 			List<UserEntry> lstu = new List<UserEntry>();
 
-			UserEntry et;
-			et = default(UserEntry);
+			UserEntry et = default(UserEntry);
 			et.Number = 0;
 			et.Installed = true;
 			et.Active = true;
@@ -148,8 +147,7 @@ namespace LorlaRo
 
 			for (int i = 0; i < 9; i++)
 			{
-				UserEntry ue;
-				ue = default(UserEntry);
+				UserEntry ue = default(UserEntry);
 				ue.Number = i + 1;
 				ue.Installed = InstalledUsers[i];
 				// The other masks are read only as far as their length allows, and a missing bit
