@@ -146,8 +146,8 @@ namespace LorlaRo.UserControls
                 for (int i = 0; i < friendlyDevices.Count; i++)
                 {
                     // Relies on FriendlyDevices and ButtonTypes listing the devices in the same
-                    // order. The list holds only these devices, so Start finds the chosen one
-                    // again by its name.
+                    // order. The list holds only these devices, and Start reads the chosen one's
+                    // address back from its name.
                     if (btn.ButtonTypes[i] == IButtonType.AuditEvents)
                     {
                         string device = friendlyDevices[i];
@@ -202,7 +202,7 @@ namespace LorlaRo.UserControls
                 btn.OnInfo += new InfoDelegate(btn_OnInfo);
                 btn.OnProgress += new ProgressDelegate(btn_OnProgress);
 
-                List<byte[]> bytesList = btn.Read(btn.Devices[btn.FriendlyDevices.IndexOf(cboDevices.Text)], 16);
+                List<byte[]> bytesList = btn.Read(btn.MakeAddressFromFriendly(cboDevices.Text), 16);
                 byte[] logBytes = btn.ConvertToByteArray(bytesList);
 
                 if (logBytes != null)
@@ -264,7 +264,7 @@ namespace LorlaRo.UserControls
                 btn.OnInfo += new InfoDelegate(btn_OnInfo);
                 btn.OnProgress += new ProgressDelegate(btn_OnProgress);
 
-                List<byte[]> bytesList = btn.Read(btn.Devices[btn.FriendlyDevices.IndexOf(cboDevices.Text)], 16);
+                List<byte[]> bytesList = btn.Read(btn.MakeAddressFromFriendly(cboDevices.Text), 16);
                 byte[] logBytes = btn.ConvertToByteArray(bytesList);
 
                 if (logBytes != null)
@@ -321,7 +321,7 @@ namespace LorlaRo.UserControls
 
                 btn.OnInfo += new InfoDelegate(btn_OnInfo);
                 btn.OnProgress += new ProgressDelegate(btn_OnProgress);
-                btn.Write(btn.Devices[btn.FriendlyDevices.IndexOf(cboDevices.Text)], setup.GetByteStream());
+                btn.Write(btn.MakeAddressFromFriendly(cboDevices.Text), setup.GetByteStream());
 
                 Helpers.ShowInfo(Language.Translate("T069"));
 
